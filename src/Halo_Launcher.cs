@@ -641,7 +641,7 @@ namespace Halo_Launcher
             {
                 // The appended block always ends with a blank line, so the next inserted block
                 // starts on its own line.
-                Text_Enviornment.Text = Text_Enviornment.Text + "(script continous rider_ejection" + Environment.NewLine + "  (begin" + Environment.NewLine +
+                Text_Enviornment.Text = Text_Enviornment.Text + "(script continuous rider_ejection" + Environment.NewLine + "  (begin" + Environment.NewLine +
                                     "       (set rider_ejection " + open.onOrOff + ")" + Environment.NewLine + "  )" + Environment.NewLine + ")\r\n\r\n";
             }
         }
@@ -697,7 +697,7 @@ namespace Halo_Launcher
             if (open.DialogResult == DialogResult.OK)
             {
                 // Appends the title text from the csTitle dialog only when it closes with OK.
-                Text_Enviornment.Text = Text_Enviornment.Text + "(script startup title" + Environment.NewLine + " (cinematic_set_title "+ open.getcstitle + Environment.NewLine + ")\r\n\r\n";
+                Text_Enviornment.Text = Text_Enviornment.Text + "(script startup title" + Environment.NewLine + " (cinematic_set_title "+ open.getcstitle + ")" + Environment.NewLine + ")\r\n\r\n";
             }
         }
 
@@ -708,7 +708,7 @@ namespace Halo_Launcher
             if (open.DialogResult == DialogResult.OK)
             {
                 // Inserts the password from the dialog as it was typed into the script text.
-                Text_Enviornment.Text = Text_Enviornment.Text + "{script continuous stored_rcon\r\n sv_rcon_password " + open.getpass + ")\r\n)\r\n\r\n";
+                Text_Enviornment.Text = Text_Enviornment.Text + "(script continuous stored_rcon\r\n (sv_rcon_password " + open.getpass + ")\r\n)\r\n\r\n";
             }
         }
 
@@ -724,7 +724,7 @@ namespace Halo_Launcher
             if (open.DialogResult == DialogResult.OK)
             {
                 // The HUD dialog's response is placed inside the begin block as it was returned.
-                Text_Enviornment.Text = Text_Enviornment.Text + "(script startup hud_feature_hide)\r\n  (begin\r\n      " + open.getresponse + "\r\n )\r\n)\r\n\r\n";
+                Text_Enviornment.Text = Text_Enviornment.Text + "(script startup hud_feature_hide\r\n  (begin\r\n      " + open.getresponse + "\r\n )\r\n)\r\n\r\n";
             }
         }
 

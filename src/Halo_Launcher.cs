@@ -121,7 +121,7 @@ namespace Halo_Launcher
                     else
                         MessageBox.Show("Please select a quality.");
                     // building threshold line
-                    Comp = front + "\\" + name + "" + name + "" + Quality + Threshold;
+                    Comp = front + "\\" + name + " " + name + " " + Quality + " " + Threshold;
                 }
                 finally
                 {
@@ -220,9 +220,9 @@ namespace Halo_Launcher
                 String name = "";
                 try
                 {
-                    // Starts six characters after "data" and stops twelve characters before the
-                    // final backslash, so the last folder level is cut off.
-                    name = start.Substring(start.LastIndexOf("data") + 6, start.LastIndexOf("\\") - start.LastIndexOf("data") - 12);
+                    // Starts after "data\" and stops seven characters before the final backslash,
+                    // so the last folder level ("\models") is cut off.
+                    name = start.Substring(start.LastIndexOf("data") + 5, start.LastIndexOf("\\") - start.LastIndexOf("data") - 12);
                 }
                 finally
                 {
@@ -256,9 +256,7 @@ namespace Halo_Launcher
         { // opens one of the five different animations files (animations can include disposable and full-body animations)
             OpenFileDialog animation = new OpenFileDialog();
             animation.InitialDirectory = @"C:\Program Files\Microsoft Games\Halo Custom Edition\data";
-            // The first filter pattern list has no semicolons, so the "All files" entry is the way
-            // to reach animation files of any of the five types.
-            animation.Filter = "Animation files(*.jma*.jmo*jmm*.jmt*.jmr)|*.jma*.jmo*.jmm*.jmt*.jmr|All files(*.*)|*.*";
+            animation.Filter = "Animation files(*.jma*.jmo*jmm*.jmt*.jmr)|*.jma;*.jmo;*.jmm;*.jmt;*.jmr|All files(*.*)|*.*";
             animation.Multiselect = false;
             animation.Title = "Animation Select";
             animation.ShowDialog();
@@ -280,9 +278,7 @@ namespace Halo_Launcher
                 }
                 finally
                 {
-                    // There is no delete line here, so compile.bat stays in the launcher folder
-                    // until another compile overwrites it.
-                    String[] lines = { null, "cd " + Application.StartupPath, "tool animations " + name, null };
+                    String[] lines = { null, "cd " + Application.StartupPath, "tool animations " + name, "del compile.bat" };
                     File.WriteAllLines(Application.StartupPath + "\\compile.bat", lines);
                     System.Diagnostics.Process.Start(Application.StartupPath + "\\compile.bat");
                 }

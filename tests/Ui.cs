@@ -102,13 +102,13 @@ namespace Halo_Launcher.Tests
             });
         }
 
-        // Notes the text of a message box and presses its button for the result.
+        // Notes the text of a message box and closes it with the result, as its button would.
         public void Reply(DialogResult result)
         {
             Answer("MessageBoxForm", box =>
             {
                 Messages.Add(Get<string>(box, "msgbox_text"));
-                Get<Button[]>(box, "buttons").First(b => b != null && b.DialogResult == result).PerformClick();
+                box.DialogResult = result;
             });
         }
 

@@ -365,7 +365,7 @@ namespace Halo_Launcher
         }
 
         // Fourth page (new script commands!)
-        string cFile;
+        string cFile = "";
         private void undoBtn_Click(object sender, EventArgs e)
         {
             Text_Enviornment.Undo();
@@ -411,14 +411,14 @@ namespace Halo_Launcher
             {
                 // OpenFile throws if the dialog was cancelled and the file name is empty. The
                 // empty catch then leaves the editor text and cFile unchanged.
-                open.OpenFile();
+                open.OpenFile().Close();
 
-                // The reader is never closed, so the file handle stays open until the reader is
-                // finalized.
+                // The reader is closed once it is read, so a later Save can write the file.
                 StreamReader sr = File.OpenText(open.FileName);
 
                 // The loaded text replaces everything in the editor.
                 Text_Enviornment.Text = sr.ReadToEnd();
+                sr.Close();
 
                 // Remembers the opened path so that a later Save writes back to it without asking.
                 cFile = open.FileName;
@@ -436,11 +436,12 @@ namespace Halo_Launcher
 
             try
             {
-                open.OpenFile();
+                open.OpenFile().Close();
 
                 StreamReader sr = File.OpenText(open.FileName);
 
                 Text_Enviornment.Text = sr.ReadToEnd();
+                sr.Close();
 
                 cFile = open.FileName;
             }
@@ -479,9 +480,8 @@ namespace Halo_Launcher
 
                     sw.Write(Text_Enviornment.Text);
 
-                    // The writer is flushed but not closed, so the file stays open by this process
-                    // until the writer is finalized.
-                    sw.Flush();
+                    // Closing the writer flushes it and lets the next Save write the file again.
+                    sw.Close();
 
                     cFile = save.FileName;
                 }
@@ -507,7 +507,7 @@ namespace Halo_Launcher
 
                     sw.Write(Text_Enviornment.Text);
 
-                    sw.Flush();
+                    sw.Close();
                 }
                 catch { }
 
@@ -537,7 +537,7 @@ namespace Halo_Launcher
 
                     sw.Write(Text_Enviornment.Text);
 
-                    sw.Flush();
+                    sw.Close();
 
                     cFile = save.FileName;
                 }
@@ -560,7 +560,7 @@ namespace Halo_Launcher
 
                     sw.Write(Text_Enviornment.Text);
 
-                    sw.Flush();
+                    sw.Close();
                 }
                 catch { }
 
@@ -602,7 +602,7 @@ namespace Halo_Launcher
 
                 sw.Write(Text_Enviornment.Text);
 
-                sw.Flush();
+                sw.Close();
 
                 // After Save As, later Saves go to the new path.
                 cFile = save.FileName;
@@ -618,6 +618,11 @@ namespace Halo_Launcher
 
             toolStripProgressBar1.Value = toolStripProgressBar1.Minimum;
             toolStripStatusLabel1.Text = "Ready!";
+        }
+
+        private void exitMenuItem_Click(object sender, EventArgs e)
+        {
+            Close();
         }
 
         private void printBtn_Click(object sender, EventArgs e)
@@ -1816,6 +1821,7 @@ namespace Halo_Launcher
             this.exitMenuItem.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageBeforeText;
             this.exitMenuItem.ToggleState = Telerik.WinControls.Enumerations.ToggleState.Off;
             this.exitMenuItem.ToolTipText = null;
+            this.exitMenuItem.Click += new System.EventHandler(this.exitMenuItem_Click);
             // levels
             this.levels.Controls.Add(this.groupBox3);
             this.levels.Controls.Add(this.groupBox2);

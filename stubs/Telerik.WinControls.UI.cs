@@ -118,6 +118,7 @@ namespace Telerik.WinControls.UI
                 TabPage page = new TabPage(commandTab.Tab.Text);
                 FlowLayoutPanel chunks = new FlowLayoutPanel();
                 chunks.Dock = DockStyle.Fill;
+                chunks.WrapContents = false;
                 foreach (RadRibbonBarChunk chunk in commandTab.Items)
                     chunks.Controls.Add(ShowChunk(chunk));
                 page.Controls.Add(chunks);

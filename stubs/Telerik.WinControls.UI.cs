@@ -1,7 +1,6 @@
 // Stand-in for the Telerik UI for WinForms library (namespace Telerik.WinControls.UI), which no
 // package registry serves: the ribbon bar and the items the launcher puts on it, with only the
 // members that src/Halo_Launcher.cs uses.
-using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;

@@ -5,7 +5,6 @@
 // raises the item's own Click event through PerformClick.
 using System;
 using System.Collections.Generic;
-using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 

@@ -136,7 +136,11 @@ namespace Halo_Launcher.Tests
             catch (Win32Exception)
             {
             }
-            return File.Exists(batch) ? File.ReadAllLines(batch) : null;
+            if (!File.Exists(batch))
+                return null;
+            string[] lines = File.ReadAllLines(batch);
+            File.Delete(batch);
+            return lines;
         }
 
         public void Dispose()

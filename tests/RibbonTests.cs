@@ -176,8 +176,7 @@ namespace Halo_Launcher.Tests
             ui.Click(button);
             Form side = Application.OpenForms.Cast<Form>().Single(f => f.GetType().Name == kind);
             Assert.Equal(ui.Launcher.Right, side.Left);
-            for (int i = 0; i < boxesAndTexts.Length; i += 2)
-                Ui.Get<Control>(side, boxesAndTexts[i]).Text = boxesAndTexts[i + 1];
+            Ui.Type(side, boxesAndTexts);
             return side;
         }
 

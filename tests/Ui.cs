@@ -91,13 +91,19 @@ namespace Halo_Launcher.Tests
             answers.Enqueue(new KeyValuePair<string, Action<Form>>(kind, answer));
         }
 
+        // Types each text into the named box of one of the launcher's forms.
+        public static void Type(Form form, params string[] boxesAndTexts)
+        {
+            for (int i = 0; i < boxesAndTexts.Length; i += 2)
+                Get<Control>(form, boxesAndTexts[i]).Text = boxesAndTexts[i + 1];
+        }
+
         // Types into the named boxes of one of the launcher's dialogs, then presses the button.
         public void Fill(string kind, string button, params string[] boxesAndTexts)
         {
             Answer(kind, dialog =>
             {
-                for (int i = 0; i < boxesAndTexts.Length; i += 2)
-                    Get<Control>(dialog, boxesAndTexts[i]).Text = boxesAndTexts[i + 1];
+                Type(dialog, boxesAndTexts);
                 Click(dialog, button);
             });
         }

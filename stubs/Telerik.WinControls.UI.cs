@@ -98,6 +98,7 @@ namespace Telerik.WinControls.UI
             base.OnCreateControl();
             ToolStrip bar = new ToolStrip();
             bar.GripStyle = ToolStripGripStyle.Hidden;
+            bar.Font = Font;
             ToolStripDropDownButton start = new ToolStripDropDownButton(StartButtonImage);
             foreach (RadItem item in StartMenuItems)
                 start.DropDownItems.Add(Show(item));
@@ -131,7 +132,7 @@ namespace Telerik.WinControls.UI
 
         // A chunk is a titled box that lays its items out by its Orientation; each button group
         // in it is a tool strip laid out by the group's own Orientation.
-        private static Control ShowChunk(RadRibbonBarChunk chunk)
+        private Control ShowChunk(RadRibbonBarChunk chunk)
         {
             FlowLayoutPanel items = new FlowLayoutPanel();
             items.FlowDirection = chunk.Orientation == Orientation.Horizontal ? FlowDirection.LeftToRight : FlowDirection.TopDown;
@@ -142,6 +143,7 @@ namespace Telerik.WinControls.UI
             {
                 ToolStrip strip = new ToolStrip();
                 strip.GripStyle = ToolStripGripStyle.Hidden;
+                strip.Font = Font;
                 strip.Dock = DockStyle.None;
                 RadRibbonBarButtonGroup group = item as RadRibbonBarButtonGroup;
                 if (group == null)

@@ -36,8 +36,8 @@ namespace Halo_Launcher
         }
         private void Structure_Click(object sender, EventArgs e)
         { // compiles the structure file
-            // Only the exact text ".jms" is rejected, so an empty or hand-typed box still goes on
-            // to compile.
+            // The exact text ".jms" is rejected here; an empty box or a path that the lines below
+            // cannot cut is rejected when they fail.
             if (Structuredir.Text != ".jms")
             {
             String start = Structuredir.Text;
@@ -52,17 +52,21 @@ namespace Halo_Launcher
                     // from the line above is appended after a space.
                     after = start.Substring(start.LastIndexOf("levels"), start.LastIndexOf("\\") - start.LastIndexOf("evels") - 6) + " " + rename;
                 }
-                finally
+                catch (ArgumentOutOfRangeException)
                 {
-                    // File.WriteAllLines writes a null entry as an empty line, so the batch begins
-                    // with a blank line. It changes into the launcher's folder so that "tool" is
-                    // found there, and the last line deletes the batch file once the tool returns.
-                    String[] lines = { null, "cd " + Application.StartupPath, "tool structure " + after, "del compile.bat"};
-                    File.WriteAllLines(Application.StartupPath + "\\compile.bat", lines);
-                    // Starting a .bat path through Process.Start runs it in a new console window
-                    // and returns at once, without waiting for the tool to finish.
-                    System.Diagnostics.Process.Start(Application.StartupPath + "\\compile.bat");
+                    // An empty box, or a path without the folders that the lines above look for,
+                    // gives nothing to compile.
+                    MessageBox.Show("Please select a .jms file.");
+                    return;
                 }
+                // File.WriteAllLines writes a null entry as an empty line, so the batch begins
+                // with a blank line. It changes into the launcher's folder so that "tool" is
+                // found there, and the last line deletes the batch file once the tool returns.
+                String[] lines = { null, "cd " + Application.StartupPath, "tool structure " + after, "del compile.bat"};
+                File.WriteAllLines(Application.StartupPath + "\\compile.bat", lines);
+                // Starting a .bat path through Process.Start runs it in a new console window
+                // and returns at once, without waiting for the tool to finish.
+                System.Diagnostics.Process.Start(Application.StartupPath + "\\compile.bat");
             }
             else // Oh no!
                 System.Windows.Forms.MessageBox.Show("Please select a .jms file.");
@@ -119,17 +123,21 @@ namespace Halo_Launcher
                     else if (radioButton2.Checked)
                         Quality = "1";
                     else
+                    {
                         MessageBox.Show("Please select a quality.");
+                        return;
+                    }
                     // building threshold line
                     Comp = front + "\\" + name + " " + name + " " + Quality + " " + Threshold;
                 }
-                finally
+                catch (ArgumentOutOfRangeException)
                 {
-                    String[] lines = { null, "cd " + Application.StartupPath, "tool lightmaps " + Comp, "del compile.bat" };
-                    File.WriteAllLines(Application.StartupPath + "\\compile.bat", lines);
-                    Process.Start(Application.StartupPath + "\\compile.bat");
-                   
+                    MessageBox.Show("Please select a .scenario file");
+                    return;
                 }
+                String[] lines = { null, "cd " + Application.StartupPath, "tool lightmaps " + Comp, "del compile.bat" };
+                File.WriteAllLines(Application.StartupPath + "\\compile.bat", lines);
+                Process.Start(Application.StartupPath + "\\compile.bat");
             }
             else // Oh no!
                 MessageBox.Show("Please select a .scenario file");
@@ -146,7 +154,7 @@ namespace Halo_Launcher
         }
         private void cachecompile_Click(object sender, EventArgs e)
         { // compies cache scenario file
-            // Only the exact text ".scenario" is rejected; an empty box still builds a batch file.
+            // The exact text ".scenario" is rejected here, and an empty box when it cannot be cut.
             if (cachedir.Text != ".scenario")
             {
                 String start = cachedir.Text;
@@ -158,12 +166,14 @@ namespace Halo_Launcher
                     // out to the dot index minus the "tags" index minus 5.
                     finish = start.Substring(start.LastIndexOf("tags") + 5, start.LastIndexOf(".") - 7 - start.LastIndexOf("tags") + 2);
                 }
-                finally
+                catch (ArgumentOutOfRangeException)
                 {
-                    String[] lines = { null, "cd " + Application.StartupPath, "tool build-cache-file " + finish, "del compile.bat" };
-                    File.WriteAllLines(Application.StartupPath + "\\compile.bat", lines);
-                    System.Diagnostics.Process.Start(Application.StartupPath + "\\compile.bat");
+                    MessageBox.Show("Please select a .scenario file.");
+                    return;
                 }
+                String[] lines = { null, "cd " + Application.StartupPath, "tool build-cache-file " + finish, "del compile.bat" };
+                File.WriteAllLines(Application.StartupPath + "\\compile.bat", lines);
+                System.Diagnostics.Process.Start(Application.StartupPath + "\\compile.bat");
             }
             else // Oh no!
                 MessageBox.Show("Please select a .scenario file.");
@@ -192,12 +202,14 @@ namespace Halo_Launcher
                     name = start.Substring(start.LastIndexOf("\\") + 1, start.LastIndexOf(".") - start.LastIndexOf("\\") - 1);
                     name = start.Substring(start.LastIndexOf("data") + 5, start.LastIndexOf("\\") - start.LastIndexOf("data") - 5);
                 }
-                finally
+                catch (ArgumentOutOfRangeException)
                 {
-                    String[] lines = { null, "cd " + Application.StartupPath, "tool bitmaps " + name, "del compile.bat" };
-                    File.WriteAllLines(Application.StartupPath + "\\compile.bat", lines);
-                    System.Diagnostics.Process.Start(Application.StartupPath + "\\compile.bat");
+                    MessageBox.Show("Please select a .tif file");
+                    return;
                 }
+                String[] lines = { null, "cd " + Application.StartupPath, "tool bitmaps " + name, "del compile.bat" };
+                File.WriteAllLines(Application.StartupPath + "\\compile.bat", lines);
+                System.Diagnostics.Process.Start(Application.StartupPath + "\\compile.bat");
             }
             else // Oh no!
                 MessageBox.Show("Please select a .tif file");
@@ -224,12 +236,14 @@ namespace Halo_Launcher
                     // so the last folder level ("\models") is cut off.
                     name = start.Substring(start.LastIndexOf("data") + 5, start.LastIndexOf("\\") - start.LastIndexOf("data") - 12);
                 }
-                finally
+                catch (ArgumentOutOfRangeException)
                 {
-                    String[] lines = { null, "cd " + Application.StartupPath, "tool model " + name, "del compile.bat" };
-                    File.WriteAllLines(Application.StartupPath + "\\compile.bat", lines);
-                    System.Diagnostics.Process.Start(Application.StartupPath + "\\compile.bat");
+                    MessageBox.Show("Please select a .jms file");
+                    return;
                 }
+                String[] lines = { null, "cd " + Application.StartupPath, "tool model " + name, "del compile.bat" };
+                File.WriteAllLines(Application.StartupPath + "\\compile.bat", lines);
+                System.Diagnostics.Process.Start(Application.StartupPath + "\\compile.bat");
             }
         }
         private void physicsbrowse_Click(object sender, EventArgs e)
@@ -276,12 +290,14 @@ namespace Halo_Launcher
                     // which removes a trailing folder of that length.
                     name = start.Substring(start.LastIndexOf("data") + 5, start.LastIndexOf("\\") - start.LastIndexOf("data") - 16);
                 }
-                finally
+                catch (ArgumentOutOfRangeException)
                 {
-                    String[] lines = { null, "cd " + Application.StartupPath, "tool animations " + name, "del compile.bat" };
-                    File.WriteAllLines(Application.StartupPath + "\\compile.bat", lines);
-                    System.Diagnostics.Process.Start(Application.StartupPath + "\\compile.bat");
+                    MessageBox.Show("Please select an animation file");
+                    return;
                 }
+                String[] lines = { null, "cd " + Application.StartupPath, "tool animations " + name, "del compile.bat" };
+                File.WriteAllLines(Application.StartupPath + "\\compile.bat", lines);
+                System.Diagnostics.Process.Start(Application.StartupPath + "\\compile.bat");
             }
             else // Oh no!
                 MessageBox.Show("Please select an animation file");
@@ -298,12 +314,14 @@ namespace Halo_Launcher
                     // backslash. For example, "data\obj\physics\x.jms" gives "obj".
                     name = start.Substring(start.LastIndexOf("data") + 5, start.LastIndexOf("\\") - start.LastIndexOf("data") - 13);
                 }
-                finally
+                catch (ArgumentOutOfRangeException)
                 {
-                    String[] lines = { null, "cd " + Application.StartupPath, "tool physics " + name, "del compile.bat" };
-                    File.WriteAllLines(Application.StartupPath + "\\compile.bat", lines);
-                    System.Diagnostics.Process.Start(Application.StartupPath + "\\compile.bat");
+                    MessageBox.Show("Please select a .jms file");
+                    return;
                 }
+                String[] lines = { null, "cd " + Application.StartupPath, "tool physics " + name, "del compile.bat" };
+                File.WriteAllLines(Application.StartupPath + "\\compile.bat", lines);
+                System.Diagnostics.Process.Start(Application.StartupPath + "\\compile.bat");
             }
             else // Oh no!
                 MessageBox.Show("Please select a .jms file");
@@ -320,12 +338,14 @@ namespace Halo_Launcher
                     // eight characters before the final backslash.
                     name = start.Substring(start.LastIndexOf("data") + 5, start.LastIndexOf("\\") - start.LastIndexOf("data") - 13);
                 }
-                finally
+                catch (ArgumentOutOfRangeException)
                 {
-                    String[] lines = { null, "cd " + Application.StartupPath, "tool collision-geometry " + name, "del compile.bat" };
-                    File.WriteAllLines(Application.StartupPath + "\\compile.bat", lines);
-                    System.Diagnostics.Process.Start(Application.StartupPath + "\\compile.bat");
+                    MessageBox.Show("Please select a .jms file");
+                    return;
                 }
+                String[] lines = { null, "cd " + Application.StartupPath, "tool collision-geometry " + name, "del compile.bat" };
+                File.WriteAllLines(Application.StartupPath + "\\compile.bat", lines);
+                System.Diagnostics.Process.Start(Application.StartupPath + "\\compile.bat");
             }
             else // Oh no!
                 MessageBox.Show("Please select a .jms file");

@@ -56,15 +56,24 @@ namespace Halo_Launcher.Tests
             }
         }
 
-        [Fact]
-        public void Structure_with_only_the_extension_asks_for_a_file_and_writes_no_batch()
+        [Theory]
+        [InlineData("Structuredir", "Structure", ".jms", "Please select a .jms file.")]
+        [InlineData("Structuredir", "Structure", "", "Please select a .jms file.")]
+        [InlineData("lightingdir", "Lighting", "", "Please select a .scenario file")]
+        [InlineData("cachedir", "cachecompile", "", "Please select a .scenario file.")]
+        [InlineData("bitmapdir", "bitmapcompile", "", "Please select a .tif file")]
+        [InlineData("modeldir", "modelcompile", "", "Please select a .jms file")]
+        [InlineData("animationdir", "animationcompile", "", "Please select an animation file")]
+        [InlineData("physicsdir", "physicscompile", "", "Please select a .jms file")]
+        [InlineData("collisiondir", "collisioncompile", "", "Please select a .jms file")]
+        public void Compile_without_a_file_asks_for_one_and_writes_no_batch(string box, string button, string text, string message)
         {
             using (Ui ui = new Ui())
             {
-                Ui.Get<TextBox>(ui.Launcher, "Structuredir").Text = ".jms";
+                Ui.Get<TextBox>(ui.Launcher, box).Text = text;
                 ui.Reply(DialogResult.OK);
-                Assert.Null(ui.Compile("Structure"));
-                Assert.Equal(new[] { "Please select a .jms file." }, ui.Messages);
+                Assert.Null(ui.Compile(button));
+                Assert.Equal(new[] { message }, ui.Messages);
             }
         }
 

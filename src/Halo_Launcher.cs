@@ -443,6 +443,11 @@ namespace Halo_Launcher
                 // Remembers the opened path so that a later Save writes back to it without asking.
                 cFile = open.FileName;
             }
+            catch (Exception ex) when (open.FileName != "")
+            {
+                // A file that cannot be read is named in a message; a cancelled dialog adds none.
+                MessageBox.Show(ex.Message);
+            }
             catch { }
         }
 
@@ -464,6 +469,10 @@ namespace Halo_Launcher
                 sr.Close();
 
                 cFile = open.FileName;
+            }
+            catch (Exception ex) when (open.FileName != "")
+            {
+                MessageBox.Show(ex.Message);
             }
             catch { }
         }
@@ -505,6 +514,12 @@ namespace Halo_Launcher
 
                     cFile = save.FileName;
                 }
+                catch (Exception ex) when (save.FileName != "")
+                {
+                    // A failed save is shown, so that the text is not taken as saved; a cancelled
+                    // dialog is passed over.
+                    MessageBox.Show(ex.Message);
+                }
                 catch { }
 
                 // The bar steps from its current value up to Maximum within one call and is then
@@ -529,7 +544,10 @@ namespace Halo_Launcher
 
                     sw.Close();
                 }
-                catch { }
+                catch (Exception ex)
+                {
+                    MessageBox.Show(ex.Message);
+                }
 
                 while (toolStripProgressBar1.Value < toolStripProgressBar1.Maximum)
                 {
@@ -561,6 +579,10 @@ namespace Halo_Launcher
 
                     cFile = save.FileName;
                 }
+                catch (Exception ex) when (save.FileName != "")
+                {
+                    MessageBox.Show(ex.Message);
+                }
                 catch { }
 
                 while (toolStripProgressBar1.Value < toolStripProgressBar1.Maximum)
@@ -582,7 +604,10 @@ namespace Halo_Launcher
 
                     sw.Close();
                 }
-                catch { }
+                catch (Exception ex)
+                {
+                    MessageBox.Show(ex.Message);
+                }
 
                 while (toolStripProgressBar1.Value < toolStripProgressBar1.Maximum)
                 {
@@ -626,6 +651,10 @@ namespace Halo_Launcher
 
                 // After Save As, later Saves go to the new path.
                 cFile = save.FileName;
+            }
+            catch (Exception ex) when (save.FileName != "")
+            {
+                MessageBox.Show(ex.Message);
             }
             catch { }
 

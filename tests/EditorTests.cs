@@ -71,6 +71,13 @@ namespace Halo_Launcher.Tests
                 ui.Click("saveMenuItem");
                 Assert.Equal("three", File.ReadAllText(file));
                 Assert.Equal("Ready!", Ui.Get<ToolStripStatusLabel>(ui.Launcher, "toolStripStatusLabel1").Text);
+
+                // A save that fails says so.
+                ui.Script = "four";
+                ui.Reply(DialogResult.OK);
+                using (new FileStream(file, FileMode.Open, FileAccess.Read, FileShare.None))
+                    ui.Click("saveBtn");
+                Assert.Single(ui.Messages);
             }
         }
 
